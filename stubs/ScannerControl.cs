@@ -188,16 +188,16 @@ namespace SCANNERLib.Stubs
         }
 
         public int OCRGetRecognizedCharCount() => recognizedText.Length;
-        public int OCRGetRecognizedCharCode(int iCharIndex) => InRange(iCharIndex, recognizedText.Length) ? recognizedText[iCharIndex] : Failed;
-        public int OCRGetRecognizedCharLine(int iCharIndex) =>
-            InRange(iCharIndex, recognizedText.Length) ? recognizedText.Take(iCharIndex).Count(c => c == '\n') : Failed;
-        public int OCRGetRecognizedCharSpaces(int iCharIndex) =>
-            InRange(iCharIndex, recognizedText.Length) ? recognizedText.Skip(iCharIndex + 1).TakeWhile(c => c == ' ').Count() : Failed;
-        public int OCRGetRecognizedCharConfidence(int iCharIndex) => InRange(iCharIndex, recognizedText.Length) ? 100 : Failed;
-        public int OCRGetRecognizedCharLeft(int iCharIndex) => InRange(iCharIndex, recognizedText.Length) ? ocrLeft : Failed;
-        public int OCRGetRecognizedCharTop(int iCharIndex) => InRange(iCharIndex, recognizedText.Length) ? ocrTop : Failed;
-        public int OCRGetRecognizedCharRight(int iCharIndex) => InRange(iCharIndex, recognizedText.Length) ? ocrLeft + ocrWidth : Failed;
-        public int OCRGetRecognizedCharBottom(int iCharIndex) => InRange(iCharIndex, recognizedText.Length) ? ocrTop + ocrHeight : Failed;
+        public int OCRGetRecognizedCharCode(int iCharIndex) => RecognizedChar(iCharIndex, i => recognizedText[i]);
+        public int OCRGetRecognizedCharLine(int iCharIndex) => RecognizedChar(iCharIndex, i => recognizedText.Take(i).Count(c => c == '\n'));
+        public int OCRGetRecognizedCharSpaces(int iCharIndex) => RecognizedChar(iCharIndex, i => recognizedText.Skip(i + 1).TakeWhile(c => c == ' ').Count());
+        public int OCRGetRecognizedCharConfidence(int iCharIndex) => RecognizedChar(iCharIndex, i => 100);
+        public int OCRGetRecognizedCharLeft(int iCharIndex) => RecognizedChar(iCharIndex, i => ocrLeft);
+        public int OCRGetRecognizedCharTop(int iCharIndex) => RecognizedChar(iCharIndex, i => ocrTop);
+        public int OCRGetRecognizedCharRight(int iCharIndex) => RecognizedChar(iCharIndex, i => ocrLeft + ocrWidth);
+        public int OCRGetRecognizedCharBottom(int iCharIndex) => RecognizedChar(iCharIndex, i => ocrTop + ocrHeight);
+        int RecognizedChar(int iCharIndex, System.Func<int, int> value) =>
+            InRange(iCharIndex, recognizedText.Length) ? value(iCharIndex) : Failed;
         public string OCRGetRecognizedText() => recognizedText;
         public bool OCRIsRecognizing() => false;
         public bool OCRSaveRecognizedText(string strTextFile)
